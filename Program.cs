@@ -1,0 +1,3 @@
+#!/usr/bin/env dotnet
+#:include */*.cs
+SSL.TempestUtils.CommandsBuilder.Build().Run(args);
