@@ -8,18 +8,18 @@ namespace SSL.TempestUtils
     {
         public static SSL.CmdInterp.CmdBase Build()
         {
-            SSL.CmdInterp.CmdLevel cmed = new SSL.CmdInterp.CmdLevel("ProcessUtil",
+            SSL.CmdInterp.CmdLevel level = new SSL.CmdInterp.CmdLevel("ProcessUtil",
         @"Commands that interrogate environmental settings such as those of ProcessUtil.");
 
-            cmed.AddCmd(new SSL.TempestUtils.ShowTempestProcessUtilPropertiesCommand().Cmd);
-			cmed.AddCmd(new SSL.TempestUtils.ShowUtilsProcessUtilPropertiesCommand().Cmd);
+            level.AddCmd(new SSL.TempestUtils.ShowTempestProcessUtilPropertiesCommand().Cmd);
+			level.AddCmd(new SSL.TempestUtils.ShowUtilsProcessUtilPropertiesCommand().Cmd);
 
 			if (SSL.TempestUtils.ProcessUtil.SupportsGlobalSettingsFiles)
 			{
-				cmed.AddCmd(new SSL.TempestUtils.WriteGlobalSettingsToFileCommand().Cmd);
+				level.AddCmd(new SSL.TempestUtils.WriteGlobalSettingsToFileCommand().Cmd);
 			}
 
-            return cmed;
+            return level;
         }
     }
 }
